@@ -101,6 +101,36 @@ namespace BelreTia
 		[DispId(1610809430)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object SelectedXMLnode();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void _LNTreeVisible._VtblGap7_482();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void _LNTreeVisible._VtblGap490();
+
+		public virtual extern event __LNTreeVisible_OLEStartDragEventHandler OLEStartDrag;
+		public virtual extern event __LNTreeVisible_AfterLabelEditEventHandler AfterLabelEdit;
+		public virtual extern event __LNTreeVisible_BeforeLabelEditEventHandler BeforeLabelEdit;
+		public virtual extern event __LNTreeVisible_ClickEventHandler Click;
+		public virtual extern event __LNTreeVisible_CollapseEventHandler Collapse;
+		public virtual extern event __LNTreeVisible_DblClickEventHandler DblClick;
+		public virtual extern event __LNTreeVisible_ExpandEventHandler Expand;
+		public virtual extern event __LNTreeVisible_GotFocusTEventHandler GotFocusT;
+		public virtual extern event __LNTreeVisible_KeyDownEventHandler KeyDown;
+		public virtual extern event __LNTreeVisible_KeyPressEventHandler KeyPress;
+		public virtual extern event __LNTreeVisible_KeyUpEventHandler KeyUp;
+		public virtual extern event __LNTreeVisible_LostFocusTEventHandler LostFocusT;
+		public virtual extern event __LNTreeVisible_MouseDownEventHandler MouseDown;
+		public virtual extern event __LNTreeVisible_MouseMoveEventHandler MouseMove;
+		public virtual extern event __LNTreeVisible_MouseUpEventHandler MouseUp;
+		public virtual extern event __LNTreeVisible_NodeCheckEventHandler NodeCheck;
+		public virtual extern event __LNTreeVisible_NodeClickEventHandler NodeClick;
+		public virtual extern event __LNTreeVisible_OLECompleteDragEventHandler OLECompleteDrag;
+		public virtual extern event __LNTreeVisible_OLEDragDropEventHandler OLEDragDrop;
+		public virtual extern event __LNTreeVisible_OLEDragOverEventHandler OLEDragOver;
+		public virtual extern event __LNTreeVisible_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		public virtual extern event __LNTreeVisible_OLESetDataEventHandler OLESetData;
+		public virtual extern event __LNTreeVisible_InitCompletedEventHandler InitCompleted;
 	}
 
 	[Guid("9A66DC7E-0525-4A2D-B7E9-683C3AE8F8CE")]
@@ -141,6 +171,12 @@ namespace BelreTia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809352)]
 		public virtual extern void LoadXMLObject([In][MarshalAs(UnmanagedType.IDispatch)] object Encoder, [In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement source);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void _NodeElement._VtblGap14();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern void _NodeElement._VtblGap19();
 	}
 
 	[Guid("5A543A89-4303-49EE-959F-0E4447D2EA80")]

@@ -110,14 +110,12 @@ namespace BelreTia
     /// <summary>
     /// Delegate __LNObjectInThread_OnObjectEventEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNObjectInThread_OnObjectEventEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object SourceObject, [In, MarshalAs(UnmanagedType.IDispatch)] object info);
 
     /// <summary>
     /// Delegate __LNObjectInThread_onErrorEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNObjectInThread_onErrorEventHandler([In, MarshalAs(UnmanagedType.BStr)] string desc);
 
@@ -143,7 +141,6 @@ namespace BelreTia
     /// Delegate __LNRegManager_OnRegNumberEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNRegManager_OnRegNumberEventHandler();
 
     /// <summary>
@@ -306,13 +303,11 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_AfterLabelEditEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_AfterLabelEditEventHandler([Out, In] ref short Cancel, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string NewString);
 
     /// <summary>
     /// Delegate __LNTreeVisible_BeforeLabelEditEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_BeforeLabelEditEventHandler([Out, In] ref short Cancel);
 
@@ -320,13 +315,11 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_ClickEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_ClickEventHandler();
 
     /// <summary>
     /// Delegate __LNTreeVisible_CollapseEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_CollapseEventHandler([In, MarshalAs(UnmanagedType.Interface)] MSComctlLib.Node node);
 
@@ -334,48 +327,41 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_DblClickEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_DblClickEventHandler();
 
     /// <summary>
     /// Delegate __LNTreeVisible_ExpandEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_ExpandEventHandler([In, MarshalAs(UnmanagedType.Interface)] MSComctlLib.Node node);
 
     /// <summary>
     /// Delegate __LNTreeVisible_GotFocusTEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_GotFocusTEventHandler();
 
     /// <summary>
     /// Delegate __LNTreeVisible_InitCompletedEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_InitCompletedEventHandler();
 
     /// <summary>
     /// Delegate __LNTreeVisible_KeyDownEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_KeyDownEventHandler([Out, In] ref short KeyCode, [Out, In] ref short Shift);
 
     /// <summary>
     /// Delegate __LNTreeVisible_KeyPressEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_KeyPressEventHandler([Out, In] ref short KeyAscii);
 
     /// <summary>
     /// Delegate __LNTreeVisible_KeyUpEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_KeyUpEventHandler([Out, In] ref short KeyCode, [Out, In] ref short Shift);
 
@@ -383,20 +369,17 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_LostFocusTEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_LostFocusTEventHandler();
 
     /// <summary>
     /// Delegate __LNTreeVisible_MouseDownEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_MouseDownEventHandler([Out, In] ref short Button, [Out, In] ref short Shift, [Out, In] ref float x, [Out, In] ref float Y);
 
     /// <summary>
     /// Delegate __LNTreeVisible_MouseMoveEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_MouseMoveEventHandler([Out, In] ref short Button, [Out, In] ref short Shift, [Out, In] ref float x, [Out, In] ref float Y);
 
@@ -404,27 +387,23 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_MouseUpEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_MouseUpEventHandler([Out, In] ref short Button, [Out, In] ref short Shift, [Out, In] ref float x, [Out, In] ref float Y);
 
     /// <summary>
     /// Delegate __LNTreeVisible_NodeCheckEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_NodeCheckEventHandler([In, MarshalAs(UnmanagedType.Interface)] MSComctlLib.Node node);
 
     /// <summary>
     /// Delegate __LNTreeVisible_NodeClickEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_NodeClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] MSComctlLib.Node node);
 
     /// <summary>
     /// Delegate __LNTreeVisible_OLECompleteDragEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_OLECompleteDragEventHandler([Out, In] ref int Effect);
 
@@ -432,13 +411,11 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_OLEDragDropEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_OLEDragDropEventHandler([Out, In, MarshalAs(UnmanagedType.Interface)] ref MSComctlLib.DataObject Data, [Out, In] ref int Effect, [Out, In] ref short Button, [Out, In] ref short Shift, [Out, In] ref float x, [Out, In] ref float Y);
 
     /// <summary>
     /// Delegate __LNTreeVisible_OLEDragOverEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_OLEDragOverEventHandler([Out, In, MarshalAs(UnmanagedType.Interface)] ref MSComctlLib.DataObject Data, [Out, In] ref int Effect, [Out, In] ref short Button, [Out, In] ref short Shift, [Out, In] ref float x, [Out, In] ref float Y, [Out, In] ref short State);
 
@@ -446,13 +423,11 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_OLEGiveFeedbackEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_OLEGiveFeedbackEventHandler([Out, In] ref int Effect, [Out, In] ref bool DefaultCursors);
 
     /// <summary>
     /// Delegate __LNTreeVisible_OLESetDataEventHandler
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __LNTreeVisible_OLESetDataEventHandler([Out, In, MarshalAs(UnmanagedType.Interface)] ref MSComctlLib.DataObject Data, [Out, In] ref short DataFormat);
 
@@ -460,7 +435,6 @@ namespace BelreTia
     /// Delegate __LNTreeVisible_OLEStartDragEventHandler
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __LNTreeVisible_OLEStartDragEventHandler([Out, In, MarshalAs(UnmanagedType.Interface)] ref MSComctlLib.DataObject Data, [Out, In] ref int AllowedEffects);
 
     /// <summary>

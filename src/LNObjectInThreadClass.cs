@@ -34,5 +34,12 @@ namespace BelreTia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030003)]
         public virtual extern void ReleaseAll();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _LNObjectInThread._VtblGap7_482();
+
+        public virtual extern event __LNObjectInThread_OnObjectEventEventHandler OnObjectEvent;
+
+        public virtual extern event __LNObjectInThread_onErrorEventHandler onError;
     }
 }

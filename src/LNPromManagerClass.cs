@@ -28,5 +28,8 @@ namespace BelreTia {
         [DispId(0x60030003)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GoWith([In] [MarshalAs(UnmanagedType.BStr)] string str);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _LNPromManager._VtblGap7_482();
     }
 }

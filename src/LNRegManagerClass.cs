@@ -43,5 +43,10 @@ namespace BelreTia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001c)]
         public virtual extern bool IsThisTrial();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _LNRegManager._VtblGap7_499();
+
+        public virtual extern event __LNRegManager_OnRegNumberEventHandler OnRegNumber;
     }
 }
