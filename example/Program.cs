@@ -37,8 +37,8 @@ namespace Example
             NodeElement node = new NodeElement();
             node.LoadXMLString(null, xml);
             Console.WriteLine("node element: SaveToXML {0}", node.SaveToXML(null));
-            NodeElement found = node.Find("item");
-            Console.WriteLine("node element: Find(item) {0}", found == null ? "nothing" : found.SaveToXML(null));
+            NodeElement found = node.Find("*");
+            Console.WriteLine("node element: Find(*) {0}", found == null ? "nothing" : found.SaveToXML(null));
             IXMLDOMElement target = new XMLDOMElement("<target/>");
             node.SaveToXMLObject(null, target);
             Console.WriteLine("node element: SaveToXMLObject {0}", target.xml);
@@ -57,7 +57,7 @@ namespace Example
             treeEvents.AfterLabelEdit += (ref short cancel, ref string newString) => Console.WriteLine("tree event: AfterLabelEdit {0}", newString);
             IXMLDOMElement element = new XMLDOMElement(xml);
             string tag = "root";
-            Console.WriteLine("tree: Load returned {0}", tree.Load(element, ref tag));
+            Console.WriteLine("tree: Load returned '{0}'", tree.Load(element, ref tag));
             Console.WriteLine("tree: GetXMLNode {0}", tree.GetXMLNode(null).xml);
             tree.LoadFromNodeElement(target, node, null);
             Console.WriteLine("tree: after LoadFromNodeElement, SelectedXMLnode {0}", ((IXMLDOMElement)tree.SelectedXMLnode()).xml);
