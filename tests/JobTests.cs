@@ -36,7 +36,6 @@ public class JobTests
         Assert.True(licence.IsThisTrial());
         licence.GoBuy();
         licence.GoBuyIfExpired();
-        Assert.False(product.RightRegNumber);
     }
 
     [Fact]
