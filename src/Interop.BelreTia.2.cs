@@ -69,7 +69,7 @@ namespace BelreTia
       {
         // Taken before RemoveAt, so "count <= 1" means the list has just become empty: one sink,
         // count 1, zero left afterwards.
-        int count = m_aEventSinkHelpers.Count;
+        int count = m_aEventSinkHelpers?.Count ?? 0;
         for (int i = 0; i < count; i++)
         {
           __LNTreeVisible_SinkHelper helper = (__LNTreeVisible_SinkHelper) m_aEventSinkHelpers[i];

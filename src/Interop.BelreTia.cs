@@ -390,7 +390,7 @@ namespace BelreTia
 			{
 				// The count is read before any removal, so a count of 1 or less below means the
 				// list is now empty.
-				int count = this.m_aEventSinkHelpers.Count;
+				int count = this.m_aEventSinkHelpers?.Count ?? 0;
 				int index = 0;
 				if (0 < count)
 				{

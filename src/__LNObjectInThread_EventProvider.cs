@@ -64,7 +64,7 @@ namespace BelreTia
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < count; i++)
                 {
                     __LNObjectInThread_SinkHelper tmp = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -122,7 +122,7 @@ namespace BelreTia
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < count; i++)
                 {
                     __LNObjectInThread_SinkHelper tmp = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];

@@ -1,5 +1,6 @@
 // The rules the event providers rest on, run through each provider that holds sinks: the
-// licence manager's OnRegNumber, the tree control's Click and the object in thread's onError.
+// licence manager's OnRegNumber, the tree control's Click and the object in thread's onError (and,
+// for removing, its OnObjectEvent).
 using System;
 using System.Collections.Generic;
 using BelreTia;
@@ -18,6 +19,15 @@ public class EventPlumbingTests
         yield return new object[] { "licence" };
         yield return new object[] { "tree" };
         yield return new object[] { "thread" };
+    }
+
+    public static IEnumerable<object[]> Removers()
+    {
+        foreach (object[] provider in Providers())
+        {
+            yield return provider;
+        }
+        yield return new object[] { "thread objects" };
     }
 
     /// <summary>
@@ -53,6 +63,17 @@ public class EventPlumbingTests
                 plumbing.Add = name => events.Click += name == "a" ? a : b;
                 plumbing.Remove = name => events.Click -= name == "a" ? a : b;
                 plumbing.Raise = () => ((LNTreeVisibleStandIn)ComStandIn.Behind(tree)).Raise(sink => sink.Click());
+                plumbing.Provider = (IDisposable)events;
+            }
+            else if (provider == "thread objects")
+            {
+                LNObjectInThread thread = new LNObjectInThread();
+                __LNObjectInThread_Event events = ComStandIn.BindEvents<__LNObjectInThread_Event>(thread);
+                __LNObjectInThread_OnObjectEventEventHandler a = (id, info) => reached.Add("a"), b = (id, info) => reached.Add("b");
+                plumbing.Add = name => events.OnObjectEvent += name == "a" ? a : b;
+                plumbing.Remove = name => events.OnObjectEvent -= name == "a" ? a : b;
+                thread.AddControl("tree1", "Tree");
+                plumbing.Raise = () => thread.RunScript("Tree.Expand");
                 plumbing.Provider = (IDisposable)events;
             }
             else
@@ -111,6 +132,21 @@ public class EventPlumbingTests
         Plumbing plumbing = Plumbing.For(provider);
 
         plumbing.Add("a");
+        plumbing.Remove("a");
+        plumbing.Add("b");
+        Assert.Equal(new[] { "b" }, plumbing.RaiseAndClear());
+        plumbing.Remove("b");
+    }
+
+    [Theory]
+    [MemberData(nameof(Removers))]
+    public void Removing_a_handler_with_none_advised_does_nothing(string provider)
+    {
+        Plumbing plumbing = Plumbing.For(provider);
+
+        plumbing.Remove("a");
+        plumbing.Add("a");
+        plumbing.Remove("a");
         plumbing.Remove("a");
         plumbing.Add("b");
         Assert.Equal(new[] { "b" }, plumbing.RaiseAndClear());
