@@ -6,13 +6,13 @@ namespace BelreTia
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 32 marks a control; ComSourceInterfaces names the event interface that the event
+    /// FControl marks a control; ComSourceInterfaces names the event interface that the event
     /// provider advises sinks on.
     /// </summary>
-    [TypeLibType(((short)32))]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
     [Guid("0D9366F3-77D0-4285-B2CB-78F83149516F")]
     [ComSourceInterfaces("BelreTia.__LNObjectInThread\0\0")]
-    [ClassInterface(((short)0))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class LNObjectInThreadClass :
         _LNObjectInThread,

@@ -6,10 +6,10 @@ namespace BelreTia
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 16 marks the interface hidden; each DispId must match the dispatch ID of the
+    /// FHidden marks the interface hidden; each DispId must match the dispatch ID of the
     /// native component.
     /// </summary>
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("87EF6CD6-3486-41F6-8C9B-B27E9EBB3218")]
     [ComImport()]
     public interface LNObjectInThread___v0

@@ -10,8 +10,8 @@ namespace BelreTia {
     /// </summary>
     [Guid("C8E24AE6-5FDE-455C-8A5D-79EB7F8D430B")]
     [ComSourceInterfaces("BelreTia.__LNPromManager\0\0")]
-    [TypeLibType(((short)32))]
-    [ClassInterface(((short)0))]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class LNPromManagerClass : _LNPromManager, LNPromManager, __LNPromManager_Event {
 

@@ -6,7 +6,7 @@ namespace BelreTia
     using System.Runtime.InteropServices;
 
     [Guid("797F7E4D-2CD0-4D5F-B9CC-A292F1DEBC6B")]
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface LNPromManager___v0
     {

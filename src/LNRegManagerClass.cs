@@ -10,8 +10,8 @@ namespace BelreTia {
     /// </summary>
     [Guid("C9C79D69-1FC4-4F36-A8CA-AE1A31E1FDCE")]
     [ComSourceInterfaces("BelreTia.__LNRegManager\0\0")]
-    [TypeLibType(((short)32))]
-    [ClassInterface(((short)0))]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class LNRegManagerClass : _LNRegManager, LNRegManager, __LNRegManager_Event {
 
