@@ -329,7 +329,6 @@ namespace BelreTia
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint connectionPoint = null;
 			Guid eventsId = new Guid(new byte[]
 			{
 				166,
@@ -351,8 +350,7 @@ namespace BelreTia
 			});
 			// Asks the container for the connection point of the event interface named by the GUID
 			// above.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out connectionPoint);
-			this.m_ConnectionPoint = (UCOMIConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -367,11 +365,9 @@ namespace BelreTia
 					this.Init();
 				}
 				__LNRegManager_SinkHelper sinkHelper = new __LNRegManager_SinkHelper();
-				int cookie = 0;
 				// Advise runs before the sink is stored. If it throws, the sink never enters the
 				// list and nothing has to be undone.
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// One sink and one Advise for each added handler; adding the same handler twice
 				// makes it run twice per event.
 				sinkHelper.m_OnRegNumberDelegate = value;

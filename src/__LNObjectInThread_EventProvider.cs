@@ -25,11 +25,9 @@ namespace BelreTia
 
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
             // Identifies the source interface whose connection point the sinks are advised on.
-            Guid g = new Guid(new byte[] { 174, 17, 55, 172, 146, 49, 227, 71, 135, 44, 96, 98, 249, 95, 81, 35 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            Guid eventsId = new Guid(new byte[] { 174, 17, 55, 172, 146, 49, 227, 71, 135, 44, 96, 98, 249, 95, 81, 35 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public void add_onError(__LNObjectInThread_onErrorEventHandler handler)
@@ -45,14 +43,12 @@ namespace BelreTia
                 {
                     this.Init();
                 }
-                __LNObjectInThread_SinkHelper tmp = new __LNObjectInThread_SinkHelper();
-                int cookie = 0;
+                __LNObjectInThread_SinkHelper sinkHelper = new __LNObjectInThread_SinkHelper();
                 // The helper is added to the list only after Advise returns; if Advise throws, the
                 // list is unchanged.
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_onErrorDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_onErrorDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -67,15 +63,15 @@ namespace BelreTia
                 int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < count; i++)
                 {
-                    __LNObjectInThread_SinkHelper tmp = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];
+                    __LNObjectInThread_SinkHelper sinkHelper = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];
                     // Delegate equality compares target and method, so only the first helper
                     // holding an equal handler is removed.
-                    if ((tmp.m_onErrorDelegate != null) && (tmp.m_onErrorDelegate.Equals(handler)))
+                    if ((sinkHelper.m_onErrorDelegate != null) && (sinkHelper.m_onErrorDelegate.Equals(handler)))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         // The cookie returned by Advise is what identifies this sink to the
                         // connection point.
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // count was read before RemoveAt, so a value of 1 means this was the last
                         // helper.
                         if (count <= 1)
@@ -105,12 +101,10 @@ namespace BelreTia
                 {
                     this.Init();
                 }
-                __LNObjectInThread_SinkHelper tmp = new __LNObjectInThread_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnObjectEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmp);
+                __LNObjectInThread_SinkHelper sinkHelper = new __LNObjectInThread_SinkHelper();
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                sinkHelper.m_OnObjectEventDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -125,11 +119,11 @@ namespace BelreTia
                 int count = this.m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < count; i++)
                 {
-                    __LNObjectInThread_SinkHelper tmp = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if ((tmp.m_OnObjectEventDelegate != null) && (tmp.m_OnObjectEventDelegate.Equals(handler)))
+                    __LNObjectInThread_SinkHelper sinkHelper = (__LNObjectInThread_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if ((sinkHelper.m_OnObjectEventDelegate != null) && (sinkHelper.m_OnObjectEventDelegate.Equals(handler)))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
                             Marshal.ReleaseComObject(this.m_ConnectionPoint);

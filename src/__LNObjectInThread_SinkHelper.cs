@@ -23,7 +23,6 @@ namespace BelreTia
             if (m_onErrorDelegate != null)
             {
                 m_onErrorDelegate(message);
-                return;
             }
         }
 
@@ -32,7 +31,6 @@ namespace BelreTia
             if (m_OnObjectEventDelegate != null)
             {
                 m_OnObjectEventDelegate(source, data);
-                return;
             }
         }
 

@@ -21,10 +21,8 @@ namespace BelreTia
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
-            Guid g = new Guid(new byte[] { 153, 131, 239, 147, 95, 220, 89, 66, 158, 39, 33, 230, 206, 87, 120, 253 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            Guid eventsId = new Guid(new byte[] { 153, 131, 239, 147, 95, 220, 89, 66, 158, 39, 33, 230, 206, 87, 120, 253 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

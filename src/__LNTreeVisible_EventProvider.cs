@@ -27,10 +27,8 @@ namespace BelreTia
     /// </summary>
     private void Init()
     {
-      UCOMIConnectionPoint connectionPoint = null;
       Guid eventsGuid = new Guid("98CFF760-E651-4C26-B8EC-B157B765CB36");
-      m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-      m_ConnectionPoint = connectionPoint;
+      m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
       // A fresh list each time, because the previous one is dropped when the last handler goes.
       m_aEventSinkHelpers = new ArrayList();
     }
@@ -50,10 +48,8 @@ namespace BelreTia
           Init();
         }
         __LNTreeVisible_SinkHelper helper = new __LNTreeVisible_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out cookie);
         // The cookie is kept so Unadvise can later revoke exactly this sink and no other.
-        helper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         assign(helper);
         m_aEventSinkHelpers.Add(helper);
       }
