@@ -5,7 +5,6 @@ namespace BelreTia
 	using System.Runtime.CompilerServices;
 	using global::MSXML;
 	using global::MSComctlLib;
-	using global::VBA;
 
 	/// <summary>
 	/// Dual, hidden interface of the tree control. Calls go through the vtable, so member order and
