@@ -3,7 +3,6 @@ using System.Collections;
 using System.Reflection;
 using System.Threading;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 using MSComctlLib;
 
 namespace BelreTia
@@ -87,11 +86,11 @@ namespace BelreTia
 			}
 		}
 
-		public void OLEGiveFeedback(ref int pFormatEtc, ref bool pfUseDefaultCursors)
+		public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors)
 		{
 			if (this.m_OLEGiveFeedbackDelegate != null)
 			{
-				this.m_OLEGiveFeedbackDelegate(ref pFormatEtc, ref pfUseDefaultCursors);
+				this.m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
 			}
 		}
 
