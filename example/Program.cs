@@ -16,14 +16,14 @@ namespace Example
             string word = args.Length > 2 ? args[2] : "hello";
             ComStandIn.RegisterClasses();
 
-            // 1. Licence manager calls.
+            // Licence manager calls.
             LNRegManager licence = new LNRegManager();
             LNRegManager___v7 product = (LNRegManager___v7)licence;
             product.ProductID = "example";
             product.trialDays = 30;
             product.RightRegNumber = true;
             Console.WriteLine("licence: product {0}, {1} trial days, right number {2}", product.ProductID, product.trialDays, product.RightRegNumber);
-            // 2. Its OnRegNumber event, bound as the .NET Framework binds `+=`.
+            // Its OnRegNumber event, bound as the .NET Framework binds `+=`.
             __LNRegManager_Event licenceEvents = ComStandIn.BindEvents<__LNRegManager_Event>(licence);
             __LNRegManager_OnRegNumberEventHandler onRegNumber = () => Console.WriteLine("licence event: OnRegNumber");
             licenceEvents.OnRegNumber += onRegNumber;
@@ -33,7 +33,7 @@ namespace Example
             licenceEvents.OnRegNumber -= onRegNumber;
             ((IDisposable)licenceEvents).Dispose();
 
-            // 5. Node element XML.
+            // Node element XML.
             NodeElement node = new NodeElement();
             node.LoadXMLString(null, xml);
             Console.WriteLine("node element: SaveToXML {0}", node.SaveToXML(null));
@@ -49,7 +49,7 @@ namespace Example
             copy.LoadXMLObject(null, target);
             Console.WriteLine("node element: LoadXMLObject {0}", copy.SaveToXML(null));
 
-            // 3. Tree control calls, and 4. a few of its events.
+            // Tree control calls, and a few of its events.
             LNTreeVisible tree = new LNTreeVisible();
             __LNTreeVisible_Event treeEvents = ComStandIn.BindEvents<__LNTreeVisible_Event>(tree);
             treeEvents.Click += () => Console.WriteLine("tree event: Click");
@@ -70,7 +70,7 @@ namespace Example
             control.Raise(sink => { short cancel = 0; string label = "renamed"; sink.AfterLabelEdit(ref cancel, ref label); });
             ((IDisposable)treeEvents).Dispose();
 
-            // 6. Object in thread and its events.
+            // Object in thread and its events.
             LNObjectInThread thread = new LNObjectInThread();
             __LNObjectInThread_Event threadEvents = ComStandIn.BindEvents<__LNObjectInThread_Event>(thread);
             threadEvents.OnObjectEvent += (source, info) => Console.WriteLine("thread event: OnObjectEvent {0}: {1}", source, info);
@@ -81,11 +81,11 @@ namespace Example
             thread.RunScript("Tree.Expand");
             ((IDisposable)threadEvents).Dispose();
 
-            // 7. Promotion manager.
+            // Promotion manager.
             LNPromManager promotion = new LNPromManager();
             Console.WriteLine("promotion: Go {0}, Go {1}, GoWith {2}", promotion.Go(), promotion.Go(), promotion.GoWith(word));
 
-            // 8. Hash.
+            // Hash.
             Console.WriteLine("hash: mdcode.hash({0}) {1}", word, new mdcode().hash(word));
         }
     }

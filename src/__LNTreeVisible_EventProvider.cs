@@ -6,12 +6,12 @@ namespace BelreTia
 
   internal sealed partial class __LNTreeVisible_EventProvider : __LNTreeVisible_Event, IDisposable
   {
+    private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+    private ArrayList m_aEventSinkHelpers;
     /// <summary>
     /// Stays null until the first handler is added, and is reset to null once the last one is
     /// removed.
     /// </summary>
-    private UCOMIConnectionPointContainer m_ConnectionPointContainer;
-    private ArrayList m_aEventSinkHelpers;
     private UCOMIConnectionPoint m_ConnectionPoint;
 
     /// <summary>
